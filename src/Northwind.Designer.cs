@@ -33,7 +33,7 @@ namespace EFJson.Sample.Models
         /// <param name="employeeID">Initial value of the EmployeeID property.</param>
         /// <param name="lastName">Initial value of the LastName property.</param>
         /// <param name="firstName">Initial value of the FirstName property.</param>
-        public static Employees CreateEmployees(int employeeID, global::System.String lastName, global::System.String firstName)
+        public static Employees CreateEmployees(global::System.Int32 employeeID, global::System.String lastName, global::System.String firstName)
         {
             return new Employees
                 {
